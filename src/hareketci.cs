@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public class hareketci : MonoBehaviour
+{
+    public float speed = 50;
+    private Rigidbody2D rb;
+
+    void Start()
+    {
+        rb = GetComponent<Rigidbody2D>();
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // Scaling velocity by deltaTime makes movement speed depend on frame rate.
+        rb.velocity = new Vector2(-speed*Time.deltaTime, 0f);
+    }
+
+    private void OnTriggerEnter2D(Collider2D collision)
+    {
+        if (collision.gameObject.tag == "tetikleyici")
+        {
+            // Touching "tetikleyici" teleports this object back to a fixed start point, looping
+            // it.
+            this.gameObject.transform.position = new Vector3(17.07f, 1.69f, 0);
+        }
+
+    }
+}
