@@ -13,8 +13,7 @@ public class hareketci : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Scaling velocity by deltaTime makes movement speed depend on frame rate.
-        rb.velocity = new Vector2(-speed*Time.deltaTime, 0f);
+        rb.velocity = new Vector2(-speed, 0f);
     }
 
     private void OnTriggerEnter2D(Collider2D collision)

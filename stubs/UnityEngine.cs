@@ -98,11 +98,6 @@ public static class Input
     public static bool GetMouseButtonDown(int button) => button == pressed;
 }
 
-public static class Time
-{
-    public const float deltaTime = 0.02f;
-}
-
 public static class Random
 {
     static System.Random random = new();

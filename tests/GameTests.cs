@@ -30,7 +30,7 @@ public class GameTests
         Game.Load(1);
         Game.Step("");
         var gap = GameObject.FindWithTag("anablock");
-        Assert.Equal(new Vector2(-1, 0), gap.GetComponent<Rigidbody2D>().velocity);
+        Assert.Equal(new Vector2(-50, 0), gap.GetComponent<Rigidbody2D>().velocity);
         Game.Step("anablock tetikleyici");
         Assert.Equal(new Vector3(17.07f, 1.69f, 0), gap.transform.position);
         Game.Step("anablock tetik");
